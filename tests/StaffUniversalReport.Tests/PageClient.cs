@@ -155,23 +155,24 @@ public class PageClient
     public PageClient Check(string id, bool check)
     {
         string name = NameOf(id);
-        SetChecked(name, check);
+        SetChecked(name, Attr(Element(id), "value"), check);
         return Post(name);
     }
 
     public PageClient CheckItem(string listId, string text, bool check)
     {
-        Match item = Regex.Match(Element(listId) ?? Fail(listId), "<input [^>]*name=\"([^\"]*)\"[^>]*/><label[^>]*>" + Regex.Escape(WebUtility.HtmlEncode(text)) + "</label>");
+        Match item = Regex.Match(Element(listId) ?? Fail(listId), "<input [^>]*/><label[^>]*>" + Regex.Escape(WebUtility.HtmlEncode(text)) + "</label>");
         Assert.True(item.Success, listId + " has no item " + text);
-        SetChecked(item.Groups[1].Value, check);
-        return Post(item.Groups[1].Value);
+        string name = Attr(item.Value, "name");
+        SetChecked(name, Attr(item.Value, "value"), check);
+        return Post(name);
     }
 
-    private void SetChecked(string name, bool check)
+    private void SetChecked(string name, string value, bool check)
     {
         if (check)
         {
-            fields[name] = "on";
+            fields[name] = WebUtility.HtmlDecode(value ?? "on");
         }
         else
         {

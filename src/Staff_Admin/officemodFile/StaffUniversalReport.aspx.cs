@@ -14,6 +14,9 @@ using ClosedXML.Excel;
 using System.Configuration;
 using System.Data;
 using System.Data.Common;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
 
 public partial class StaffUniversalReport : System.Web.UI.Page
 {
@@ -101,6 +104,40 @@ public partial class StaffUniversalReport : System.Web.UI.Page
         }
         box.Text = count == 0 ? "---Select---" : "Selected (" + count + ")";
         return count;
+    }
+    private void OthersChanged(DropDownList ddl, TextBox box)
+    {
+        box.Enabled = ddl.SelectedItem.Text == "Others";
+        if (!box.Enabled)
+        {
+            box.Text = "";
+        }
+    }
+    private void FirstChanged(DropDownList first, DropDownList match, TextBox box)
+    {
+        match.Visible = box.Visible = first.SelectedItem.Text == "Others";
+        match.SelectedIndex = 0;
+        box.Enabled = false;
+        box.Text = "";
+    }
+    private void ToDateChanged(TextBox from, TextBox to, Label message)
+    {
+        message.Visible = from.Text.Trim() == "";
+        if (message.Visible)
+        {
+            to.Text = "";
+        }
+    }
+    private string[] ColumnOrder()
+    {
+        return ViewState["order"] as string[] ?? new string[0];
+    }
+    private void ShowColumnOrder(List<string> order)
+    {
+        ViewState["order"] = order.ToArray();
+        tborder.Text = string.Join(", ", order.Select((text, i) => text + "(" + (i + 1) + ")"));
+        tborder.Visible = order.Count > 0;
+        CheckBoxselect.Checked = order.Count == cblsearch.Items.Count;
     }
     private DataTable GetTable(string sql, params object[] values)
     {
@@ -198,9 +235,20 @@ public partial class StaffUniversalReport : System.Web.UI.Page
     }
     protected void CheckBoxblood_CheckedChanged(object sender, EventArgs e)
     {
+        CallCheckboxChangedEvent(cblblood, CheckBoxblood, tbblood, ddeblood.ClientID);
     }
     protected void CheckBoxselect_CheckedChanged(object sender, EventArgs e)
     {
+        List<string> order = new List<string>();
+        foreach (ListItem item in cblsearch.Items)
+        {
+            item.Selected = CheckBoxselect.Checked;
+            if (item.Selected)
+            {
+                order.Add(item.Text);
+            }
+        }
+        ShowColumnOrder(order);
     }
     protected void DropDownListpage_SelectedIndexChanged(object sender, EventArgs e)
     {
@@ -213,9 +261,20 @@ public partial class StaffUniversalReport : System.Web.UI.Page
     }
     protected void LinkButtoncol_Click(object sender, EventArgs e)
     {
+        tbcollege.Text = "---Select---";
+        cbcollege.Checked = false;
+        for (int i = 0; i < ddlcollege.Items.Count; i++)
+        {
+            ddlcollege.Items[i].Selected = false;
+        }
     }
     protected void LinkButtonsremove_Click(object sender, EventArgs e)
     {
+        foreach (ListItem item in cblsearch.Items)
+        {
+            item.Selected = false;
+        }
+        ShowColumnOrder(new List<string>());
     }
     protected void TextBoxother_TextChanged(object sender, EventArgs e)
     {
@@ -234,95 +293,133 @@ public partial class StaffUniversalReport : System.Web.UI.Page
     }
     protected void cbcollege_CheckedChanged(object sender, EventArgs e)
     {
+        CallCheckboxChangedEvent(ddlcollege, cbcollege, tbcollege, DropDownExtender3.ClientID);
     }
     protected void cblblood_SelectedIndexChanged(object sender, EventArgs e)
     {
+        CallCheckboxListChangedEvent(cblblood, CheckBoxblood, tbblood, ddeblood.ClientID);
     }
     protected void cblsearch_SelectedIndexChanged1(object sender, EventArgs e)
     {
+        List<string> order = new List<string>(ColumnOrder());
+        order.RemoveAll(text => !cblsearch.Items.FindByText(text).Selected);
+        foreach (ListItem item in cblsearch.Items)
+        {
+            if (item.Selected && !order.Contains(item.Text))
+            {
+                order.Add(item.Text);
+            }
+        }
+        ShowColumnOrder(order);
     }
     protected void clear_Click(object sender, EventArgs e)
     {
     }
     protected void ddl_desig_SelectedIndexChanged(object sender, EventArgs e)
     {
+        OthersChanged(ddl_desig, txt_desig);
     }
     protected void ddlappno_SelectedIndexChanged(object sender, EventArgs e)
     {
+        OthersChanged(ddlappno, tbappno);
     }
     protected void ddlccity1_SelectedIndexChanged(object sender, EventArgs e)
     {
+        FirstChanged(ddlccity1, ddlccity, tbccity);
     }
     protected void ddlccity_SelectedIndexChanged(object sender, EventArgs e)
     {
+        tbccity.Enabled = ddlccity.SelectedIndex > 0;
     }
     protected void ddlcdistrict1_SelectedIndexChanged(object sender, EventArgs e)
     {
+        FirstChanged(ddlcdistrict1, ddlcdistrict, tbcdistrict);
     }
     protected void ddlcdistrict_SelectedIndexChanged(object sender, EventArgs e)
     {
+        tbcdistrict.Enabled = ddlcdistrict.SelectedIndex > 0;
     }
     protected void ddlcollege_SelectedIndexChanged(object sender, EventArgs e)
     {
+        CallCheckboxListChangedEvent(ddlcollege, cbcollege, tbcollege, DropDownExtender3.ClientID);
     }
     protected void ddlcstate1_SelectedIndexChanged(object sender, EventArgs e)
     {
+        FirstChanged(ddlcstate1, ddlcstate, tbstatec);
     }
     protected void ddlcstate_SelectedIndexChanged(object sender, EventArgs e)
     {
+        tbstatec.Enabled = ddlcstate.SelectedIndex > 0;
     }
     protected void ddldeptname_SelectedIndexChanged(object sender, EventArgs e)
     {
+        OthersChanged(ddldeptname, txtdept);
     }
     protected void ddlfname_SelectedIndexChanged(object sender, EventArgs e)
     {
+        OthersChanged(ddlfname, tbfname);
     }
     protected void ddlpcity1_SelectedIndexChanged(object sender, EventArgs e)
     {
+        FirstChanged(ddlpcity1, ddlpcity, tbpcity);
     }
     protected void ddlpcity_SelectedIndexChanged(object sender, EventArgs e)
     {
+        tbpcity.Enabled = ddlpcity.SelectedIndex > 0;
     }
     protected void ddlpdistrict1_SelectedIndexChanged(object sender, EventArgs e)
     {
+        FirstChanged(ddlpdistrict1, ddlpdistrict, tbpdistrict);
     }
     protected void ddlpdistrict_SelectedIndexChanged(object sender, EventArgs e)
     {
+        tbpdistrict.Enabled = ddlpdistrict.SelectedIndex > 0;
     }
     protected void ddlpemailid1_SelectedIndexChanged(object sender, EventArgs e)
     {
     }
     protected void ddlpstate1_SelectedIndexChanged(object sender, EventArgs e)
     {
+        FirstChanged(ddlpstate1, ddlpstate, tbstatep);
     }
     protected void ddlpstate_SelectedIndexChanged(object sender, EventArgs e)
     {
+        tbstatep.Enabled = ddlpstate.SelectedIndex > 0;
     }
     protected void ddlstaffname_SelectedIndexChanged(object sender, EventArgs e)
     {
+        OthersChanged(ddlstaffname, tbstaffname);
     }
     protected void ddlyearofexp_SelectedIndexChanged(object sender, EventArgs e)
     {
+        OthersChanged(ddlyearofexp, txtyearofexp);
     }
     protected void drp_cpincode1_SelectedIndexChanged(object sender, EventArgs e)
     {
+        txt_cpincode.Enabled = drp_cpincode1.SelectedIndex > 0;
     }
     protected void drp_cpincode_SelectedIndexChanged(object sender, EventArgs e)
     {
+        FirstChanged(drp_cpincode, drp_cpincode1, txt_cpincode);
     }
     protected void tbfmobno_TextChanged(object sender, EventArgs e)
     {
+        lblfmobno.Visible = tbfmobno.Text != "" && !Regex.IsMatch(tbfmobno.Text, "^[0-9]{10}$");
     }
     protected void tbfromappdt_TextChanged(object sender, EventArgs e)
     {
+        Labeldateap.Visible = false;
     }
     protected void tbfromdob_TextChanged(object sender, EventArgs e)
     {
+        Labeldatedob.Visible = false;
     }
     protected void tbtoappdt_TextChanged(object sender, EventArgs e)
     {
+        ToDateChanged(tbfromappdt, tbtoappdt, Labeldateap);
     }
     protected void tbtodob_TextChanged(object sender, EventArgs e)
     {
+        ToDateChanged(tbfromdob, tbtodob, Labeldatedob);
     }
 }
