@@ -129,6 +129,21 @@ public class PageClient
             .Select(m => (WebUtility.HtmlDecode(m.Groups[2].Value), m.Groups[1].Value.Contains("checked="))).ToList();
     }
 
+    // The grid's rows as rendered: the header row first, then the rows of the current page.
+    public List<List<string>> Grid(string id)
+    {
+        return Regex.Matches(Element(id) ?? Fail(id), "<tr>(.*?)</tr>", RegexOptions.Singleline)
+            .Select(row => Regex.Matches(row.Groups[1].Value, "<t[hd][^>]*>(.*?)</t[hd]>", RegexOptions.Singleline)
+                .Select(cell => WebUtility.HtmlDecode(cell.Groups[1].Value)).ToList()).ToList();
+    }
+
+    // The background colour of each rendered row's first cell.
+    public List<string> GridColours(string id)
+    {
+        return Regex.Matches(Element(id) ?? Fail(id), "<tr>\\s*<td([^>]*)>", RegexOptions.Singleline)
+            .Select(cell => Regex.Match(cell.Groups[1].Value, "background-color:([^;\"]*)").Groups[1].Value).ToList();
+    }
+
     public bool IsChecked(string id) => (Element(id) ?? Fail(id)).Contains("checked=");
 
     public PageClient Select(string id, string text)
@@ -194,11 +209,14 @@ public class PageClient
         return Post(Regex.Match(element, "__doPostBack\\(&#39;([^&]*)&#39;").Groups[1].Value);
     }
 
-    private PageClient Post(string target)
+    // Clicks the grid's cell as its onclick does.
+    public PageClient ClickCell(string id, int row, int column) => Post(Regex.Match(Element(id) ?? Fail(id), "__doPostBack\\(&#39;([^&]*)&#39;").Groups[1].Value, row + "," + column);
+
+    private PageClient Post(string target, string argument = "")
     {
         Dictionary<string, string> form = new Dictionary<string, string>(fields);
         form["__EVENTTARGET"] = target;
-        form["__EVENTARGUMENT"] = "";
+        form["__EVENTARGUMENT"] = argument;
         return Send(form);
     }
 

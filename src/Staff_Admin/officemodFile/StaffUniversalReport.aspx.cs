@@ -17,6 +17,9 @@ using System.Data.Common;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Globalization;
+using System.Drawing;
+using FarPoint.Web.Spread;
 
 public partial class StaffUniversalReport : System.Web.UI.Page
 {
@@ -139,6 +142,69 @@ public partial class StaffUniversalReport : System.Web.UI.Page
         tborder.Visible = order.Count > 0;
         CheckBoxselect.Checked = order.Count == cblsearch.Items.Count;
     }
+    private static readonly string[] ReportColumns = { "appl_no", "staff_name", "dept_name", "desig_name", "applied_date", "date_of_birth", "marital_status", "father_name", "blood_group", "mobile_no", "caste", "religion", "community", "email", "pcity", "pdistrict", "pstate", "ccity", "cdistrict", "cstate", "cpincode", "year_of_experience" };
+    private static readonly Dictionary<string, string> ListColumns = new Dictionary<string, string> { { "cblcomm", "community" }, { "cblreligion", "religion" }, { "cblcaste", "caste" }, { "cblblood", "blood_group" } };
+    private bool cellclick;
+    private static string Param(List<object> values, object value)
+    {
+        values.Add(value);
+        return "@p" + (values.Count - 1);
+    }
+    private static string InList(CheckBoxList cbl, List<object> values)
+    {
+        List<string> marks = new List<string>();
+        foreach (ListItem item in cbl.Items)
+        {
+            if (item.Selected)
+            {
+                marks.Add(Param(values, item.Value));
+            }
+        }
+        return string.Join(", ", marks);
+    }
+    private static string TextFilter(DropDownList ddl, TextBox box, string column, List<object> values)
+    {
+        if (box != null && box.Enabled && box.Text.Trim() != "")
+        {
+            return " and " + column + " like " + Param(values, "%" + box.Text.Trim() + "%");
+        }
+        if (ddl.SelectedItem.Text != "All" && ddl.SelectedItem.Text != "Others")
+        {
+            return " and " + column + " = " + Param(values, ddl.SelectedItem.Text);
+        }
+        return "";
+    }
+    private static string MatchFilter(DropDownList first, DropDownList match, TextBox box, string column, List<object> values)
+    {
+        if (box.Enabled && box.Text.Trim() != "")
+        {
+            string text = box.Text.Trim();
+            string pattern = match.SelectedItem.Text == "Starts with" ? text + "%" : match.SelectedItem.Text == "Ends with" ? "%" + text : "%" + text + "%";
+            return " and " + column + " like " + Param(values, pattern);
+        }
+        return TextFilter(first, null, column, values);
+    }
+    private static string DateFilter(TextBox from, TextBox to, string column, List<object> values)
+    {
+        DateTime fromDate, toDate;
+        if (!DateTime.TryParseExact(from.Text.Trim(), "d-MM-yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out fromDate))
+        {
+            return "";
+        }
+        if (DateTime.TryParseExact(to.Text.Trim(), "d-MM-yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out toDate))
+        {
+            return " and " + column + " between " + Param(values, fromDate) + " and " + Param(values, toDate);
+        }
+        return " and " + column + " >= " + Param(values, fromDate);
+    }
+    private void ShowReport(bool show)
+    {
+        foreach (Control control in new Control[] { FpSpread1, Buttontotal, lblrecord, DropDownListpage, lblpage, TextBoxpage, lblrptname, txtexcelname, btnexcel, btnprintmaster })
+        {
+            control.Visible = show;
+        }
+        TextBoxother.Visible = lblother.Visible = LabelE.Visible = false;
+    }
     private DataTable GetTable(string sql, params object[] values)
     {
         ConnectionStringSettings setting = ConfigurationManager.ConnectionStrings["con"];
@@ -255,9 +321,21 @@ public partial class StaffUniversalReport : System.Web.UI.Page
     }
     protected void FpSpread1_CellClick(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
     {
+        cellclick = true;
     }
     protected void FpSpread1_SelectedIndexChanged(object sender, EventArgs e)
     {
+        if (cellclick)
+        {
+            SheetView sheet = FpSpread1.Sheets[0];
+            for (int r = 0; r < sheet.RowCount; r++)
+            {
+                for (int c = 0; c < sheet.ColumnCount; c++)
+                {
+                    sheet.Cells[r, c].BackColor = r == sheet.ActiveRow ? Color.LightBlue : Color.Empty;
+                }
+            }
+        }
     }
     protected void LinkButtoncol_Click(object sender, EventArgs e)
     {
@@ -290,6 +368,90 @@ public partial class StaffUniversalReport : System.Web.UI.Page
     }
     protected void btnsearch_Click(object sender, EventArgs e)
     {
+        List<object> values = new List<object>();
+        foreach (ListItem item in ddlcollege.Items)
+        {
+            if (item.Selected)
+            {
+                values.Add(int.Parse(item.Value));
+            }
+        }
+        lblcol.Visible = values.Count == 0;
+        if (lblcol.Visible)
+        {
+            return;
+        }
+        string where = "college_code in (" + string.Join(", ", values.Select((code, i) => "@p" + i)) + ")"
+            + TextFilter(ddlappno, tbappno, "appl_no", values)
+            + TextFilter(ddlstaffname, tbstaffname, "staff_name", values)
+            + TextFilter(ddldeptname, txtdept, "dept_name", values)
+            + TextFilter(ddl_desig, txt_desig, "desig_name", values)
+            + TextFilter(ddlfname, tbfname, "father_name", values)
+            + TextFilter(ddl_maritalstatus, txt_maritalstatus, "marital_status", values)
+            + TextFilter(ddlyearofexp, txtyearofexp, "year_of_experience", values)
+            + TextFilter(ddlpemailid1, null, "email", values)
+            + MatchFilter(ddlpcity1, ddlpcity, tbpcity, "pcity", values)
+            + MatchFilter(ddlpdistrict1, ddlpdistrict, tbpdistrict, "pdistrict", values)
+            + MatchFilter(ddlpstate1, ddlpstate, tbstatep, "pstate", values)
+            + MatchFilter(ddlccity1, ddlccity, tbccity, "ccity", values)
+            + MatchFilter(ddlcdistrict1, ddlcdistrict, tbcdistrict, "cdistrict", values)
+            + MatchFilter(ddlcstate1, ddlcstate, tbstatec, "cstate", values)
+            + MatchFilter(drp_cpincode, drp_cpincode1, txt_cpincode, "cpincode", values)
+            + DateFilter(tbfromappdt, tbtoappdt, "applied_date", values)
+            + DateFilter(tbfromdob, tbtodob, "date_of_birth", values);
+        foreach (CheckBoxList cbl in new CheckBoxList[] { cblcomm, cblreligion, cblcaste, cblblood })
+        {
+            string list = InList(cbl, values);
+            if (list != "")
+            {
+                where += " and " + ListColumns[cbl.ID] + " in (" + list + ")";
+            }
+        }
+        if (Regex.IsMatch(tbfmobno.Text, "^[0-9]{10}$"))
+        {
+            where += " and mobile_no = " + Param(values, tbfmobno.Text);
+        }
+        DataTable dt = GetTable("select * from staff where " + where + " order by college_code, appl_no", values.ToArray());
+        List<string> order = new List<string>(ColumnOrder());
+        if (order.Count == 0)
+        {
+            foreach (ListItem item in cblsearch.Items)
+            {
+                order.Add(item.Text);
+            }
+        }
+        SheetView sheet = FpSpread1.Sheets[0];
+        sheet.RowCount = dt.Rows.Count;
+        sheet.ColumnCount = order.Count + 1;
+        sheet.PageSize = 10;
+        sheet.CurrentPageIndex = 0;
+        sheet.ActiveRow = -1;
+        sheet.ColumnHeader.Cells[0, 0].Text = "S.No";
+        for (int c = 0; c < order.Count; c++)
+        {
+            sheet.ColumnHeader.Cells[0, c + 1].Text = order[c];
+        }
+        for (int r = 0; r < dt.Rows.Count; r++)
+        {
+            sheet.Cells[r, 0].Text = (r + 1).ToString();
+            for (int c = 0; c < order.Count; c++)
+            {
+                object value = dt.Rows[r][ReportColumns[cblsearch.Items.IndexOf(cblsearch.Items.FindByText(order[c]))]];
+                sheet.Cells[r, c + 1].Text = value is DateTime ? ((DateTime)value).ToString("d-MM-yyyy") : value.ToString();
+                sheet.Cells[r, c + 1].BackColor = Color.Empty;
+            }
+            sheet.Cells[r, 0].BackColor = Color.Empty;
+        }
+        DropDownListpage.Items.Clear();
+        DropDownListpage.Items.Add("10");
+        DropDownListpage.Items.Add("20");
+        DropDownListpage.Items.Add("50");
+        DropDownListpage.Items.Add("100");
+        DropDownListpage.Items.Add("Others");
+        Buttontotal.Text = "Total Records : " + dt.Rows.Count;
+        lblnorec.Text = "There are no records matched";
+        lblnorec.Visible = dt.Rows.Count == 0;
+        ShowReport(dt.Rows.Count > 0);
     }
     protected void cbcollege_CheckedChanged(object sender, EventArgs e)
     {
