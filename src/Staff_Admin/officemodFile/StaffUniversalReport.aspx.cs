@@ -63,12 +63,8 @@ public partial class StaffUniversalReport : System.Web.UI.Page
     }
     private void BindColumn(DropDownList ddl, string column, bool others)
     {
-        ddl.Items.Clear();
         ddl.Items.Add("All");
-        foreach (DataRow row in GetTable("select distinct " + column + " from staff where " + column + " <> '' order by " + column).Rows)
-        {
-            ddl.Items.Add(row[0].ToString());
-        }
+        BindValues(ddl, column);
         if (others)
         {
             ddl.Items.Add("Others");
@@ -76,11 +72,15 @@ public partial class StaffUniversalReport : System.Web.UI.Page
     }
     private void BindList(CheckBoxList cbl, CheckBox selectAll, LinkButton remove, string column)
     {
+        BindValues(cbl, column);
+        selectAll.Visible = remove.Visible = cbl.Items.Count > 0;
+    }
+    private void BindValues(ListControl list, string column)
+    {
         foreach (DataRow row in GetTable("select distinct " + column + " from staff where " + column + " <> '' order by " + column).Rows)
         {
-            cbl.Items.Add(row[0].ToString());
+            list.Items.Add(row[0].ToString());
         }
-        selectAll.Visible = remove.Visible = cbl.Items.Count > 0;
     }
     private void CallCheckboxChangedEvent(CheckBoxList cbl, CheckBox selectAll, TextBox box, string extenderClientId)
     {
@@ -205,6 +205,11 @@ public partial class StaffUniversalReport : System.Web.UI.Page
         }
         TextBoxother.Visible = lblother.Visible = LabelE.Visible = false;
     }
+    private void SetPageSize(int size)
+    {
+        FpSpread1.Sheets[0].PageSize = size;
+        FpSpread1.Sheets[0].CurrentPageIndex = 0;
+    }
     private DataTable GetTable(string sql, params object[] values)
     {
         ConnectionStringSettings setting = ConfigurationManager.ConnectionStrings["con"];
@@ -318,6 +323,13 @@ public partial class StaffUniversalReport : System.Web.UI.Page
     }
     protected void DropDownListpage_SelectedIndexChanged(object sender, EventArgs e)
     {
+        TextBoxother.Visible = DropDownListpage.SelectedItem.Text == "Others";
+        TextBoxother.Text = "";
+        lblother.Visible = LabelE.Visible = false;
+        if (!TextBoxother.Visible)
+        {
+            SetPageSize(int.Parse(DropDownListpage.SelectedItem.Text));
+        }
     }
     protected void FpSpread1_CellClick(object sender, FarPoint.Web.Spread.SpreadCommandEventArgs e)
     {
@@ -356,15 +368,61 @@ public partial class StaffUniversalReport : System.Web.UI.Page
     }
     protected void TextBoxother_TextChanged(object sender, EventArgs e)
     {
+        int size;
+        lblother.Visible = !int.TryParse(TextBoxother.Text, out size) || size <= 0;
+        if (!lblother.Visible)
+        {
+            SetPageSize(size);
+        }
     }
     protected void TextBoxpage_TextChanged(object sender, EventArgs e)
     {
+        SheetView sheet = FpSpread1.Sheets[0];
+        int page;
+        int.TryParse(TextBoxpage.Text, out page);
+        LabelE.Visible = page < 1 || page > (sheet.RowCount + sheet.PageSize - 1) / sheet.PageSize;
+        if (LabelE.Visible)
+        {
+            LabelE.Text = "Exceed the page limit";
+        }
+        else
+        {
+            sheet.CurrentPageIndex = page - 1;
+        }
     }
     protected void btnexcel_Click(object sender, EventArgs e)
     {
+        string name = txtexcelname.Text.Trim();
+        lblnorec.Visible = name == "";
+        if (lblnorec.Visible)
+        {
+            lblnorec.Text = "Please enter your report name";
+            return;
+        }
+        SheetView sheet = FpSpread1.Sheets[0];
+        using (XLWorkbook book = new XLWorkbook())
+        {
+            IXLWorksheet ws = book.Worksheets.Add("Staff Universal Report");
+            for (int c = 0; c < sheet.ColumnCount; c++)
+            {
+                ws.Cell(1, c + 1).SetValue(sheet.ColumnHeader.Cells[0, c].Text);
+                for (int r = 0; r < sheet.RowCount; r++)
+                {
+                    ws.Cell(r + 2, c + 1).SetValue(sheet.Cells[r, c].Text);
+                }
+            }
+            System.IO.MemoryStream stream = new System.IO.MemoryStream();
+            book.SaveAs(stream);
+            Response.Clear();
+            Response.ContentType = "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet";
+            Response.AddHeader("Content-Disposition", "attachment; filename=" + name + ".xlsx");
+            stream.WriteTo(Response.OutputStream);
+        }
+        Response.End();
     }
     protected void btnprintmaster_Click(object sender, EventArgs e)
     {
+        Printcontrol.loadspreaddetails(FpSpread1, "Staff Universal Report");
     }
     protected void btnsearch_Click(object sender, EventArgs e)
     {
@@ -476,6 +534,7 @@ public partial class StaffUniversalReport : System.Web.UI.Page
     }
     protected void clear_Click(object sender, EventArgs e)
     {
+        Response.Redirect(Request.Path);
     }
     protected void ddl_desig_SelectedIndexChanged(object sender, EventArgs e)
     {
