@@ -50,11 +50,6 @@ namespace FarPoint.Web.Spread
                 return cell;
             }
         }
-
-        internal void Clear()
-        {
-            cells.Clear();
-        }
     }
 
     public class SheetHeader
@@ -114,7 +109,6 @@ namespace FarPoint.Web.Spread
             string[] headers = (string[])values[5];
             string[] texts = (string[])values[6];
             string[] colors = (string[])values[7];
-            Cells.Clear();
             for (int c = 0; c < ColumnCount; c++)
             {
                 ColumnHeader.Cells[0, c].Text = headers[c];
