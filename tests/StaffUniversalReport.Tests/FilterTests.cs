@@ -76,6 +76,12 @@ public class FilterTests
 
         page.Select("ddl_maritalstatus", "Single");
         Assert.False(page.IsEnabled("txt_maritalstatus"));
+
+        // Text typed under Others does not outlive the choice of a status.
+        page = PageClient.Open().CheckItem("ddlcollege", "Filter Test College", true).Select("ddl_maritalstatus", "Others")
+            .Fill("txt_maritalstatus", "Sing").Select("ddl_maritalstatus", "Married");
+        Assert.Equal("", page.Text("txt_maritalstatus"));
+        Assert.Equal(new[] { "FLT-2" }, page.Click("btnsearch").Grid("FpSpread1").Skip(1).Select(row => row[1]));
     }
 
     [Fact]

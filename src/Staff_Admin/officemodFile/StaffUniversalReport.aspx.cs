@@ -235,6 +235,7 @@ public partial class StaffUniversalReport : System.Web.UI.Page
     }
     protected void ddl_maritalstatus_SelectedIndexChanged(object sender, EventArgs e)
     {
+        txt_maritalstatus.Text = "";
         if (ddl_maritalstatus.SelectedItem.Text == "Single")
         {
             txt_maritalstatus.Enabled = false;
