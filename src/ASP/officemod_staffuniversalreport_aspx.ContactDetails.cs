@@ -154,13 +154,13 @@ private global::AjaxControlToolkit.DropDownExtender __BuildControlddeblood() {
 
  ddeblood = @__ctrl;
 
-((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
-((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-((System.Web.UI.Control)(@__ctrl)).ID = "ddeblood";
+@__ctrl.TemplateControl = this;
+@__ctrl.ApplyStyleSheetSkin(this);
+@__ctrl.ID = "ddeblood";
 @__ctrl.DropDownControlID = "pblood";
-((AjaxControlToolkit.DynamicPopulateExtenderControlBase)(@__ctrl)).DynamicServicePath = "";
-((AjaxControlToolkit.ExtenderControlBase)(@__ctrl)).Enabled = true;
-((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "tbblood";
+@__ctrl.DynamicServicePath = "";
+@__ctrl.Enabled = true;
+@__ctrl.TargetControlID = "tbblood";
 
 
 return @__ctrl;
@@ -650,10 +650,10 @@ private global::AjaxControlToolkit.AccordionPane __BuildControlAccordionPane2() 
 
  AccordionPane2 = @__ctrl;
 
-((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+@__ctrl.ApplyStyleSheetSkin(this);
 @__ctrl.Header = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control10));
 @__ctrl.Content = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control11));
-((System.Web.UI.Control)(@__ctrl)).ID = "AccordionPane2";
+@__ctrl.ID = "AccordionPane2";
 
 
 return @__ctrl;
@@ -840,10 +840,10 @@ private global::AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFiltere
 
  FilteredTextBoxExtender8 = @__ctrl;
 
-((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
-((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender8";
-((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "tbpcity";
+@__ctrl.TemplateControl = this;
+@__ctrl.ApplyStyleSheetSkin(this);
+@__ctrl.ID = "FilteredTextBoxExtender8";
+@__ctrl.TargetControlID = "tbpcity";
 @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
 
 

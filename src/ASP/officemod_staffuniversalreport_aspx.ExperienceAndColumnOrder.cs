@@ -59,7 +59,7 @@ namespace ASP {
             // 
 
 
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
 
             @__ctrl.ID = "lblexp";
 
@@ -92,7 +92,7 @@ namespace ASP {
             // 
 
 
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
 
             @__ctrl.ID = "ddlyearofexp";
 
@@ -137,7 +137,7 @@ namespace ASP {
             // 
 
 
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
 
             @__ctrl.ID = "txtyearofexp";
 
@@ -183,7 +183,7 @@ namespace ASP {
             // 
 
 
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
 
             @__ctrl.ID = "FilteredTextBoxExtender5";
 
@@ -291,7 +291,7 @@ namespace ASP {
             // 
 
 
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
 
             @__ctrl.Header = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control14));
 
@@ -329,7 +329,7 @@ namespace ASP {
             // 
 
 
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
 
             @__ctrl.ID = "CheckBoxselect";
 
@@ -368,7 +368,7 @@ namespace ASP {
             // 
 
 
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
 
             @__ctrl.ID = "LinkButtonsremove";
 
@@ -403,7 +403,7 @@ namespace ASP {
             // 
 
 
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
 
             @__ctrl.ID = "tborder";
 
@@ -968,7 +968,7 @@ namespace ASP {
             // 
 
 
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
 
             @__ctrl.ID = "cblsearch";
 
@@ -1089,7 +1089,7 @@ namespace ASP {
             // 
 
 
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
 
             @__ctrl.Header = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control16));
 
@@ -1167,7 +1167,7 @@ namespace ASP {
             // 
 
 
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
 
             @__ctrl.ID = "Accordion1";
 
@@ -1200,7 +1200,7 @@ namespace ASP {
             // 
 
 
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
 
             @__ctrl.ID = "btnsearch";
 
@@ -1245,7 +1245,7 @@ namespace ASP {
             // 
 
 
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
 
             @__ctrl.ID = "clear";
 
@@ -1290,7 +1290,7 @@ namespace ASP {
             // 
 
 
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
 
             @__ctrl.ID = "pnlMain";
 
@@ -1360,7 +1360,7 @@ namespace ASP {
             // 
 
 
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
 
             @__ctrl.ID = "lblnorec";
 
@@ -1402,7 +1402,7 @@ namespace ASP {
             // 
 
 
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
 
             @__ctrl.ID = "Buttontotal";
 
@@ -1449,7 +1449,7 @@ namespace ASP {
             // 
 
 
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
 
             @__ctrl.ID = "lblrecord";
 
@@ -1492,7 +1492,7 @@ namespace ASP {
             // 
 
 
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
 
             @__ctrl.ID = "DropDownListpage";
 

@@ -132,60 +132,50 @@ namespace ASP {
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(11964, 319, true));
             System.Web.UI.WebControls.Label @__ctrl1;
             @__ctrl1 = this.@__BuildControlButtontotal();
-            System.Web.UI.IParserAccessor @__parser1 = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser1.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <t" +
                         "d>\r\n                                        "));
             System.Web.UI.WebControls.Label @__ctrl2;
             @__ctrl2 = this.@__BuildControllblrecord();
-            System.Web.UI.IParserAccessor @__parser2 = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser2.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(@__ctrl2);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <t" +
                         "d>\r\n                                        "));
             System.Web.UI.WebControls.DropDownList @__ctrl3;
             @__ctrl3 = this.@__BuildControlDropDownListpage();
-            System.Web.UI.IParserAccessor @__parser3 = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser3.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(@__ctrl3);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <t" +
                         "d>\r\n                                        "));
             System.Web.UI.WebControls.TextBox @__ctrl4;
             @__ctrl4 = this.@__BuildControlTextBoxother();
-            System.Web.UI.IParserAccessor @__parser4 = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser4.AddParsedSubObject(@__ctrl4);
+            @__parser.AddParsedSubObject(@__ctrl4);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
             AjaxControlToolkit.FilteredTextBoxExtender @__ctrl5;
             @__ctrl5 = this.@__BuildControlFilteredTextBoxExtender29();
-            System.Web.UI.IParserAccessor @__parser5 = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser5.AddParsedSubObject(@__ctrl5);
+            @__parser.AddParsedSubObject(@__ctrl5);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <t" +
                         "d>\r\n                                        "));
             System.Web.UI.WebControls.Label @__ctrl6;
             @__ctrl6 = this.@__BuildControllblother();
-            System.Web.UI.IParserAccessor @__parser6 = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser6.AddParsedSubObject(@__ctrl6);
+            @__parser.AddParsedSubObject(@__ctrl6);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <t" +
                         "d>\r\n                                        "));
             System.Web.UI.WebControls.Label @__ctrl7;
             @__ctrl7 = this.@__BuildControllblpage();
-            System.Web.UI.IParserAccessor @__parser7 = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser7.AddParsedSubObject(@__ctrl7);
+            @__parser.AddParsedSubObject(@__ctrl7);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <t" +
                         "d>\r\n                                        "));
             System.Web.UI.WebControls.TextBox @__ctrl8;
             @__ctrl8 = this.@__BuildControlTextBoxpage();
-            System.Web.UI.IParserAccessor @__parser8 = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser8.AddParsedSubObject(@__ctrl8);
+            @__parser.AddParsedSubObject(@__ctrl8);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
             AjaxControlToolkit.FilteredTextBoxExtender @__ctrl9;
             @__ctrl9 = this.@__BuildControlFilteredTextBoxExtender9();
-            System.Web.UI.IParserAccessor @__parser9 = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser9.AddParsedSubObject(@__ctrl9);
+            @__parser.AddParsedSubObject(@__ctrl9);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <t" +
                         "d>\r\n                                        "));
             System.Web.UI.WebControls.Label @__ctrl10;
             @__ctrl10 = this.@__BuildControlLabelE();
-            System.Web.UI.IParserAccessor @__parser10 = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser10.AddParsedSubObject(@__ctrl10);
+            @__parser.AddParsedSubObject(@__ctrl10);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                </tr>\r\n  " +
                         "                          </table>\r\n                        "));
             return @__ctrl;
@@ -340,88 +330,71 @@ namespace ASP {
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(12283, 6452, true));
             System.Web.UI.ScriptManager @__ctrl1;
             @__ctrl1 = this.@__BuildControlScriptManager1();
-            System.Web.UI.IParserAccessor @__parser1 = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser1.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                <center>\r\n                    <span class=\"fontstyleheader\" style=\"color: green;\">Staff Universal Report</span></center>\r\n                </center>\r\n                <div>\r\n                    <center>\r\n                        "));
             System.Web.UI.HtmlControls.HtmlTable @__ctrl2;
             @__ctrl2 = this.@__BuildControlmyCol();
-            System.Web.UI.IParserAccessor @__parser2 = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser2.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(@__ctrl2);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <br />\r\n                        "));
             System.Web.UI.WebControls.Label @__ctrl3;
             @__ctrl3 = this.@__BuildControllblcol();
-            System.Web.UI.IParserAccessor @__parser3 = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser3.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(@__ctrl3);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </center>\r\n                    <table>\r\n                        <tr>\r\n                            <td>\r\n                            </td>\r\n                            <td class=\"style335\">\r\n                                "));
             System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl4;
             @__ctrl4 = this.@__BuildControlDiv15();
-            System.Web.UI.IParserAccessor @__parser4 = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser4.AddParsedSubObject(@__ctrl4);
+            @__parser.AddParsedSubObject(@__ctrl4);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
             System.Web.UI.WebControls.PlaceHolder @__ctrl5;
             @__ctrl5 = this.@__BuildControlPlaceHoldercollege();
-            System.Web.UI.IParserAccessor @__parser5 = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser5.AddParsedSubObject(@__ctrl5);
+            @__parser.AddParsedSubObject(@__ctrl5);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
             System.Web.UI.WebControls.Panel @__ctrl6;
             @__ctrl6 = this.@__BuildControlPanelcollege();
-            System.Web.UI.IParserAccessor @__parser6 = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser6.AddParsedSubObject(@__ctrl6);
+            @__parser.AddParsedSubObject(@__ctrl6);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
             AjaxControlToolkit.DropDownExtender @__ctrl7;
             @__ctrl7 = this.@__BuildControlDropDownExtender3();
-            System.Web.UI.IParserAccessor @__parser7 = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser7.AddParsedSubObject(@__ctrl7);
+            @__parser.AddParsedSubObject(@__ctrl7);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            </td>\r\n                        </tr>\r\n                    </table>\r\n                    <center>\r\n                        "));
             System.Web.UI.WebControls.Panel @__ctrl8;
             @__ctrl8 = this.@__BuildControlpnlMain();
-            System.Web.UI.IParserAccessor @__parser8 = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser8.AddParsedSubObject(@__ctrl8);
+            @__parser.AddParsedSubObject(@__ctrl8);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </center>\r\n                    <br />\r\n                    "));
             System.Web.UI.WebControls.Label @__ctrl9;
             @__ctrl9 = this.@__BuildControllblnorec();
-            System.Web.UI.IParserAccessor @__parser9 = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser9.AddParsedSubObject(@__ctrl9);
+            @__parser.AddParsedSubObject(@__ctrl9);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    <br />\r\n                    <br />\r\n                    <center>\r\n                        "));
             System.Web.UI.WebControls.Panel @__ctrl10;
             @__ctrl10 = this.@__BuildControlPanelpage();
-            System.Web.UI.IParserAccessor @__parser10 = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser10.AddParsedSubObject(@__ctrl10);
+            @__parser.AddParsedSubObject(@__ctrl10);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <br />\r\n                        <center>\r\n                            <div>\r\n                                "));
             System.Web.UI.WebControls.Label @__ctrl11;
             @__ctrl11 = this.@__BuildControllblrptname();
-            System.Web.UI.IParserAccessor @__parser11 = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser11.AddParsedSubObject(@__ctrl11);
+            @__parser.AddParsedSubObject(@__ctrl11);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
             System.Web.UI.WebControls.TextBox @__ctrl12;
             @__ctrl12 = this.@__BuildControltxtexcelname();
-            System.Web.UI.IParserAccessor @__parser12 = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser12.AddParsedSubObject(@__ctrl12);
+            @__parser.AddParsedSubObject(@__ctrl12);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
             AjaxControlToolkit.FilteredTextBoxExtender @__ctrl13;
             @__ctrl13 = this.@__BuildControlFilteredTextBoxExtender30();
-            System.Web.UI.IParserAccessor @__parser13 = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser13.AddParsedSubObject(@__ctrl13);
+            @__parser.AddParsedSubObject(@__ctrl13);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
             System.Web.UI.WebControls.Button @__ctrl14;
             @__ctrl14 = this.@__BuildControlbtnexcel();
-            System.Web.UI.IParserAccessor @__parser14 = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser14.AddParsedSubObject(@__ctrl14);
+            @__parser.AddParsedSubObject(@__ctrl14);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
             System.Web.UI.WebControls.Button @__ctrl15;
             @__ctrl15 = this.@__BuildControlbtnprintmaster();
-            System.Web.UI.IParserAccessor @__parser15 = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser15.AddParsedSubObject(@__ctrl15);
+            @__parser.AddParsedSubObject(@__ctrl15);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
             ASP.usercontrols_printmaster_ascx @__ctrl16;
             @__ctrl16 = this.@__BuildControlPrintcontrol();
-            System.Web.UI.IParserAccessor @__parser16 = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser16.AddParsedSubObject(@__ctrl16);
+            @__parser.AddParsedSubObject(@__ctrl16);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            </div>\r\n                        </center>\r\n                        <br />\r\n                        <table>\r\n                            <tr>\r\n                                <td>\r\n                                    "));
             FarPoint.Web.Spread.FpSpread @__ctrl17;
             @__ctrl17 = this.@__BuildControlFpSpread1();
-            System.Web.UI.IParserAccessor @__parser17 = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser17.AddParsedSubObject(@__ctrl17);
+            @__parser.AddParsedSubObject(@__ctrl17);
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(18735, 325, true));
         }
         
@@ -462,9 +435,9 @@ namespace ASP {
 namespace __ASP {
     
     
-    internal class FastObjectFactory_app_web_vggiobhx {
+    internal class FastObjectFactory_StaffUniversalReport {
         
-        private FastObjectFactory_app_web_vggiobhx() {
+        private FastObjectFactory_StaffUniversalReport() {
         }
         
         /// <summary>

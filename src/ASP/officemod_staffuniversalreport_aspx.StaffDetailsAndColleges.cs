@@ -14,7 +14,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public officemod_staffuniversalreport_aspx() {
             string[] dependencies;
-            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/OfficeMOD/StaffUniversalReport.aspx";
+            this.AppRelativeVirtualPath = "~/OfficeMOD/StaffUniversalReport.aspx";
             if ((global::ASP.officemod_staffuniversalreport_aspx.@__initialized == false)) {
                 global::ASP.officemod_staffuniversalreport_aspx.@__stringResource = this.ReadStringResource();
                 dependencies = new string[1];
