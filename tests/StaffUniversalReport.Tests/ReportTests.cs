@@ -12,7 +12,7 @@ public class ReportTests
         Db.College(931, "Report Test College");
         for (int i = 1; i <= 25; i++)
         {
-            Db.Staff("RP-" + i.ToString("00"), 931, "staff_name", "Report Staff " + i, "mobile_no", "90000000" + i.ToString("00"));
+            Db.Staff("RP-" + i.ToString("00"), 931, "staff_name", "Report Staff " + i, "mobile_no", "90000000" + i.ToString("00"), "community", "RpComm");
         }
     }
 
